@@ -10,12 +10,12 @@ namespace CustomizedForms
         {
             InitializeComponent();
             // One handler serves all three buttons.
-            cmdMin.VisibleChanged += new EventHandler(cmdMin_VisibleChanged);
-            cmdMax.VisibleChanged += new EventHandler(cmdMin_VisibleChanged);
-            cmdClose.VisibleChanged += new EventHandler(cmdMin_VisibleChanged);
+            cmdMin.VisibleChanged += new EventHandler(button_VisibleChanged);
+            cmdMax.VisibleChanged += new EventHandler(button_VisibleChanged);
+            cmdClose.VisibleChanged += new EventHandler(button_VisibleChanged);
         }
 
-        void cmdMin_VisibleChanged(object sender, EventArgs e)
+        void button_VisibleChanged(object sender, EventArgs e)
         {
             Button button = sender as Button;
             if (!button.Visible)
