@@ -11,7 +11,7 @@ namespace CustomizedForms
         /// One flag serves all eight strips. It is set on a strip's MouseDown and cleared on its
         /// MouseUp, so moves without a pressed button change nothing.
         /// </summary>
-        private Boolean Active = false;
+        private Boolean Resizing = false;
 
         public CustomizedForm()
         {
@@ -61,12 +61,12 @@ namespace CustomizedForms
 
         private void borderE_MouseDown(Object sender, MouseEventArgs e)
         {
-            Active = true;
+            Resizing = true;
         }
 
         private void borderE_MouseMove(Object sender, MouseEventArgs e)
         {
-            if (Active)
+            if (Resizing)
             {
                 // The strip captures the mouse while the button is held, so MouseMove keeps
                 // arriving with e.X measured from the strip's left edge, even outside it. The
@@ -80,17 +80,17 @@ namespace CustomizedForms
 
         private void borderE_MouseUp(Object sender, MouseEventArgs e)
         {
-            Active = false;
+            Resizing = false;
         }
 
         private void borderS_MouseDown(Object sender, MouseEventArgs e)
         {
-            Active = true;
+            Resizing = true;
         }
 
         private void borderS_MouseMove(Object sender, MouseEventArgs e)
         {
-            if (Active)
+            if (Resizing)
             {
                 // Same scheme as the east strip, on the vertical axis.
                 this.Size = new Size(this.Width, this.Height + e.Y);
@@ -100,17 +100,17 @@ namespace CustomizedForms
 
         private void borderS_MouseUp(Object sender, MouseEventArgs e)
         {
-            Active = false;
+            Resizing = false;
         }
 
         private void borderSE_MouseDown(Object sender, MouseEventArgs e)
         {
-            Active = true;
+            Resizing = true;
         }
 
         private void borderSE_MouseMove(Object sender, MouseEventArgs e)
         {
-            if (Active)
+            if (Resizing)
             {
                 this.Size = new Size(this.Width + e.X, this.Height + e.Y);
                 this.Refresh();
@@ -119,17 +119,17 @@ namespace CustomizedForms
 
         private void borderSE_MouseUp(Object sender, MouseEventArgs e)
         {
-            Active = false;
+            Resizing = false;
         }
 
         private void borderW_MouseDown(Object sender, MouseEventArgs e)
         {
-            Active = true;
+            Resizing = true;
         }
 
         private void borderW_MouseMove(Object sender, MouseEventArgs e)
         {
-            if (Active)
+            if (Resizing)
             {
                 this.Refresh();
                 // The left edge moves by e.X and the width changes by the opposite amount, so the
@@ -152,17 +152,17 @@ namespace CustomizedForms
 
         private void borderW_MouseUp(Object sender, MouseEventArgs e)
         {
-            Active = false;
+            Resizing = false;
         }
 
         private void borderSW_MouseDown(Object sender, MouseEventArgs e)
         {
-            Active = true;
+            Resizing = true;
         }
 
         private void borderSW_MouseMove(Object sender, MouseEventArgs e)
         {
-            if (Active)
+            if (Resizing)
             {
                 // West rule on X and south rule on Y: only the left edge moves, and the height
                 // grows by e.Y.
@@ -182,17 +182,17 @@ namespace CustomizedForms
 
         private void borderSW_MouseUp(Object sender, MouseEventArgs e)
         {
-            Active = false;
+            Resizing = false;
         }
 
         private void borderN_MouseDown(Object sender, MouseEventArgs e)
         {
-            Active = true;
+            Resizing = true;
         }
 
         private void borderN_MouseMove(Object sender, MouseEventArgs e)
         {
-            if (Active)
+            if (Resizing)
             {
                 // The top moves by e.Y and the height changes by the opposite amount, so the
                 // bottom edge stays. A positive e.Y shrinks the form, so the size is set first.
@@ -212,17 +212,17 @@ namespace CustomizedForms
 
         private void borderN_MouseUp(Object sender, MouseEventArgs e)
         {
-            Active = false;
+            Resizing = false;
         }
 
         private void borderNE_MouseDown(Object sender, MouseEventArgs e)
         {
-            Active = true;
+            Resizing = true;
         }
 
         private void borderNE_MouseMove(Object sender, MouseEventArgs e)
         {
-            if (Active)
+            if (Resizing)
             {
                 // The width follows e.X as on the east strip. The top moves as on the north strip,
                 // so the left and bottom edges stay.
@@ -242,17 +242,17 @@ namespace CustomizedForms
 
         private void borderNE_MouseUp(Object sender, MouseEventArgs e)
         {
-            Active = false;
+            Resizing = false;
         }
 
         private void borderNW_MouseDown(Object sender, MouseEventArgs e)
         {
-            Active = true;
+            Resizing = true;
         }
 
         private void borderNW_MouseMove(Object sender, MouseEventArgs e)
         {
-            if (Active)
+            if (Resizing)
             {
                 // Both left and top move. A move that enlarges along either axis takes the
                 // move-first path.
@@ -272,7 +272,7 @@ namespace CustomizedForms
 
         private void borderNW_MouseUp(Object sender, MouseEventArgs e)
         {
-            Active = false;
+            Resizing = false;
         }
 
         #endregion
